@@ -1,5 +1,5 @@
 using UnityEngine;
 
 public class MenuView : MonoBehaviour {
-	public static bool pasueison = true;
+	public static bool pauseIsOn = true;
 }

@@ -11,7 +11,7 @@ void Start () {
 	}
 	
 	void Update () {
-		if(MenuView.pasueison){
+		if(MenuView.pauseIsOn){
 			// GetKey fires every frame the key is held, so holding Escape keeps re-pausing.
 			if(Input.GetKey(KeyCode.Escape)){
 				pausscreen.SetActive(true);
